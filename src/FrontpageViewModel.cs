@@ -1,7 +1,4 @@
 using EVVEVAN.Web.UI.Model;
-using EVVEVAN.FV2015.Web.Models.DailyBrief;
-using EVVEVAN.FV2015.Web.Models.ShowMore;
-using EVVEVAN.FV2015.Web.Models.Vote_CPRNumber;
 
 namespace EVVEVAN.FV2015.Web.Models
 {
@@ -24,6 +21,24 @@ namespace EVVEVAN.FV2015.Web.Models
             // throwing.
             SlideShow = new ArticleList();
         }
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// News module containing the media bands of the front page.
+        /// </summary>
+        public ArticleList MediaBands { get; set; }
+
+        /// <summary>
+        /// News module containing the articles of the Psdb band of the front page.
+        /// </summary>
+        public ArticleList PsdbBand { get; set; }
+
+        /// <summary>
+        /// News module containing the articles of the front page's slideshow.
+        /// </summary>
+        public ArticleList SlideShow { get; set; }
         #endregion
     }
 }

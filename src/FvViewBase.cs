@@ -1,6 +1,4 @@
 using System.Web.Mvc;
-using EVVEVAN.FV2015.Web.Business.Menus;
-using EVVEVAN.FV2015.Web.Models.ArticleFeed;
 using EVVEVAN.Web.UI.Model;
 using EVVEVAN.Web.UI.Model.ArticleComponents;
 

@@ -1,4 +1,3 @@
-using EVVEVAN.AcCommonUI.Models.LivePage;
 using EVVEVAN.FV2015.Web.Models.LivePage;
 using EVVEVAN.Web.UI.Model;
 
@@ -18,6 +17,14 @@ namespace EVVEVAN.FV2015.Web.Models
             LivePageViewModel = new LivePageViewModel();
         }
 
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// The live content of the page.
+        /// </summary>
+        public LivePageViewModel LivePageViewModel { get; set; }
         #endregion
     }
 }

@@ -23,5 +23,18 @@ namespace EVVEVAN.FV2015.Web.Models
             RelatedVideoArticleList2 = new ArticleList();
         }
         #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Contains the live articles of the "Live Now" module.
+        /// </summary>
+        public ArticleList RelatedVideoArticleList1 { get; set; }
+
+        /// <summary>
+        /// Contains the live articles of the "Other Live Programmes" module.
+        /// </summary>
+        public ArticleList RelatedVideoArticleList2 { get; set; }
+        #endregion
     }
 }

@@ -1,5 +1,3 @@
-using EVVEVAN.FV2015.Web.Models.Redirect;
-
 namespace EVVEVAN.FV2015.Web.Models.Match
 {
     /// <summary>
