@@ -1,5 +1,3 @@
-using EVVEVAN.FV2015.Web.Models.Candidate;
-
 namespace EVVEVAN.FV2015.Web.Models.Candidate
 {
     /// <summary>
